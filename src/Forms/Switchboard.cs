@@ -91,7 +91,13 @@ namespace PneumaticTubes.Forms {
         /// <param name="sender">BasicPipe</param>
         /// <param name="e">FilesRoutedEventArgs</param>
         private void FilesRouted_EventHandler(object sender, FilesRoutedEventArgs e) {
-
+            // Reloads the conveyor belt so routed files leave it, and walks back to the place it
+            // was at, which now shows the next file.
+            int position = conveyorBeltUI.FilesList == null ? 0 : conveyorBeltUI.FilesList.IndexOf(conveyorBeltUI.CurrentFile);
+            conveyorBeltUI.ConveyorBeltSource = conveyorBeltUI.ConveyorBeltSource;
+            for (; position > 0; position--) {
+                conveyorBeltUI.NavigateFiles(Navigate.GoForward);
+            }
         }
 
         /// <summary>

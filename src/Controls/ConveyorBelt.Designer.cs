@@ -1,0 +1,48 @@
+namespace PneumaticTubes.Controls
+{
+    partial class ConveyorBelt
+    {
+        /// <summary> 
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary> 
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+
+        /// <summary> 
+        /// Required method for Designer support - do not modify 
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            // 
+            // ConveyorBelt
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF( 6F, 13F );
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Name = "ConveyorBelt";
+            this.Size = new System.Drawing.Size( 316, 54 );
+            this.DragDrop += new System.Windows.Forms.DragEventHandler( this.ConveyorBelt_DragDrop );
+            this.DragEnter += new System.Windows.Forms.DragEventHandler( this.ConveyorBelt_DragEnter );
+            this.Paint += new System.Windows.Forms.PaintEventHandler( this.ConveyorBelt_Paint );
+            this.ResumeLayout( false );
+
+        }
+
+        #endregion
+    }
+}
