@@ -52,7 +52,7 @@ namespace PneumaticTubes.Tests {
                 Assert.Equal(new object[] { "Docs", destination, Keys.F5 }, new object[] { first.PipeLabel, first.PipeDestination, first.ShortcutKey });
                 Assert.Equal("8", Pipes(board)[1].PipeLayout.PipeLabel);
                 Assert.Equal(10, Pipes(board).Count);
-                Assert.Equal(new Size(250, 570), board.Size);
+                Assert.Equal(new Size(290, 570), board.Size);
                 Assert.Equal(new Point(40, 30), board.Location);
                 Assert.Equal(source, Field<ConveyorBelt>(board, "conveyorBeltUI").ConveyorBeltSource.FullName);
                 Assert.False(board.ShowPipeMaintenanceOnCreateToggle);

@@ -16,7 +16,7 @@ namespace PneumaticTubes.Classes {
         /// </summary>
         /// <returns>BlueprintDefinitions</returns>
         public static BlueprintDefinitions NumericKeypad() {
-            BlueprintDefinitions blueprint = new BlueprintDefinitions { SwitchboardSize = new Size(250, 570) };
+            BlueprintDefinitions blueprint = new BlueprintDefinitions { SwitchboardSize = new Size(290, 570) };
             foreach (int digit in new[] { 7, 8, 9, 4, 5, 6, 1, 2, 3, 0 }) {
                 blueprint.Pipes.Add(new PipeLayout(digit.ToString(), Resources.TargetRootDirectory, Keys.NumPad0 + digit, PipeTypes.Basic));
             }
@@ -28,7 +28,7 @@ namespace PneumaticTubes.Classes {
         /// </summary>
         /// <returns>BlueprintDefinitions</returns>
         public static BlueprintDefinitions PersonalFolders() {
-            BlueprintDefinitions blueprint = new BlueprintDefinitions { SwitchboardSize = new Size(400, 250) };
+            BlueprintDefinitions blueprint = new BlueprintDefinitions { SwitchboardSize = new Size(440, 250) };
             Environment.SpecialFolder[] folders = {
                 Environment.SpecialFolder.Desktop,
                 Environment.SpecialFolder.MyDocuments,

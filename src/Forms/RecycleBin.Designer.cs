@@ -44,7 +44,7 @@ namespace PneumaticTubes.Forms {
             this.okButton.Name = "okButton";
             this.okButton.Size = new System.Drawing.Size(75, 23);
             this.okButton.TabIndex = 1;
-            this.okButton.Text = "Restore";
+            this.okButton.Text = "OK";
             // 
             // cancelButton
             // 
