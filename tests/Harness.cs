@@ -17,7 +17,15 @@ namespace PneumaticTubes.Tests {
     /// Starts the switchboard as Program does, reaches its private parts and answers its dialogs
     /// </summary>
     static class Harness {
+        /// <summary>
+        /// Holds every folder the tests make; the next run clears it
+        /// </summary>
+        static readonly string root = Path.Combine(Path.GetTempPath(), "PneumaticTubes.Tests");
+
         static Harness() {
+            if (Directory.Exists(root)) {
+                Directory.Delete(root, true);
+            }
             // Keeps the user's own settings file out of reach.
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", NewFolder());
         }
@@ -43,7 +51,7 @@ namespace PneumaticTubes.Tests {
         /// A new empty folder holding the named files
         /// </summary>
         public static string NewFolder(params string[] files) {
-            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            string folder = Path.Combine(root, Path.GetRandomFileName());
             Directory.CreateDirectory(folder);
             foreach (string file in files) {
                 File.WriteAllText(Path.Combine(folder, file), file);
