@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -57,13 +58,20 @@ namespace PneumaticTubes.Tests {
             using (Switchboard board = Start()) {
                 BasicPipe pipe = AddTube(board, "/", Keys.None);
                 string destination = NewFolder();
-                Answer(dialog => {
+                Action<Form> pick = dialog => {
                     Field<FolderBrowserDialog>(dialog, "owner").SelectedPath = destination;
                     dialog.DialogResult = DialogResult.OK;
-                }, () => Click(pipe, "reroutePipeMenuItem"));
+                };
+                Answer(pick, () => Click(pipe, "reroutePipeMenuItem"));
 
                 Assert.Equal(destination, pipe.PipeLayout.PipeDestination);
                 Assert.EndsWith(destination, Field<ToolTip>(pipe, "toolTipManager").GetToolTip(Field<Panel>(pipe, "fileDropArea")));
+
+                // A tube with no layout yet keeps the route too.
+                using (BasicPipe unlaid = new BasicPipe()) {
+                    Answer(pick, () => Click(unlaid, "reroutePipeMenuItem"));
+                    Assert.Equal(destination, unlaid.PipeLayout.PipeDestination);
+                }
             }
         }
 

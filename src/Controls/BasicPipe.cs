@@ -46,9 +46,9 @@ namespace PneumaticTubes.Controls
         #region Publics
         public PipeLayout PipeLayout
         {
-            // Until a layout is assigned, every read returns a new default layout with an empty
-            // label. Changes made to that object are not kept between reads.
-            get { return _pipeLayout ?? new PipeLayout ( string.Empty, Properties.Resources.TargetRootDirectory, Keys.KeyCode, PipeTypes.Basic ); }
+            // Until a layout is assigned, the first read stores a default layout with an empty
+            // label and no shortcut key, so changes made to that object are kept.
+            get { return _pipeLayout ?? ( _pipeLayout = new PipeLayout ( string.Empty, Properties.Resources.TargetRootDirectory, Keys.None, PipeTypes.Basic ) ); }
             set
             {
                 // Store, tooltip, icon and repaint all happen before observers are notified, so
@@ -86,11 +86,10 @@ namespace PneumaticTubes.Controls
                 FileOperationFunction = FileOperations.FileOperationFunctions.Move
             };
 
-            // Names are joined with null characters, and only when there is more than one name are
-            // two more nulls appended: "a" stays "a", while "a" and "b" give "a\0b\0\0". An empty
-            // list gives an empty string.
+            // Names are joined with null characters, and the list ends in two more nulls: "a" gives
+            // "a\0\0", while "a" and "b" give "a\0b\0\0". An empty list gives an empty string.
             string filelist = string.Join ( "\0", filenames );
-            if ( filenames.Count > 1 )
+            if ( filenames.Count > 0 )
                 filelist += "\0\0";
 
             fileOp.pFrom = filelist;

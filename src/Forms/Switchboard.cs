@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using PneumaticTubes.Classes;
 using PneumaticTubes.Controls;
@@ -74,6 +75,7 @@ namespace PneumaticTubes.Forms {
                 // name, target, key and icon.
                 RecycleBin.Add(((BasicPipe)sender).PipeLayout);
                 activePipesContainer.Controls.Remove(sender as Control);
+                ((Control)sender).Dispose();
             }
         }
 
@@ -405,10 +407,11 @@ namespace PneumaticTubes.Forms {
         private void removeAllPipesMenuItem_Click(object sender, EventArgs e) {
             DialogResult result = MessageBox.Show(Resources.Prompt_RemoveAllPipes_Message, Resources.Prompt_GenericTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
             if (result.Equals(DialogResult.Yes)) {
-                // Layouts are collected before Clear. Once Clear runs, the controls are gone from
-                // the loop's source. PipeRemoved is not raised here.
-                foreach (BasicPipe pipe in activePipesContainer.Controls) {
+                // Layouts are collected and the tiles disposed before Clear, over a copy of the
+                // container's list, as a disposed tile leaves it. PipeRemoved is not raised here.
+                foreach (BasicPipe pipe in activePipesContainer.Controls.Cast<BasicPipe>().ToList()) {
                     RecycleBin.Add(pipe.PipeLayout);
+                    pipe.Dispose();
                 }
                 activePipesContainer.Controls.Clear();
             }
