@@ -133,10 +133,10 @@ namespace PneumaticTubes.Forms {
         /// Reads Settings from the default settings file
         /// </summary>
         private void LoadFromSettingsFile() {
-            SettingsManager sifter = new SettingsManager();
+            SettingsManager settingsManager = new SettingsManager();
             // Loads from whatever Filename a new SettingsManager starts with, while saving uses
             // SettingsManager.DefaultSettingsFilePath.
-            LoadFromSettingsFile(sifter.Filename);
+            LoadFromSettingsFile(settingsManager.Filename);
         }
 
         /// <summary>
@@ -145,32 +145,32 @@ namespace PneumaticTubes.Forms {
         /// <param name="settingsFile">[String] The name of the file to load Settings from</param>
         private void LoadFromSettingsFile(string settingsFile) {
             if (File.Exists(settingsFile) == true) {
-                SettingsManager sifter = new SettingsManager { Filename = settingsFile };
-                sifter.LoadSettings();
+                SettingsManager settingsManager = new SettingsManager { Filename = settingsFile };
+                settingsManager.LoadSettings();
 
                 // A failed read leaves the form as designed. Unlike the missing-file branch,
                 // ShowPipeMaintenanceOnCreateToggle then stays false.
-                if (sifter.LoadSuccessful.Equals(false)) {
+                if (settingsManager.LoadSuccessful.Equals(false)) {
                     MessageBox.Show(Resources.Prompt_CouldNotLoadSettingsFile_Message, Resources.Prompt_GenericTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
 
-                if (sifter.Settings != null) {
-                    if (sifter.Settings.ConveyorSource != null) {
+                if (settingsManager.Settings != null) {
+                    if (settingsManager.Settings.ConveyorSource != null) {
                         // Falls back to the root directory when the saved source folder no longer
                         // exists. A null source leaves the designer value in place.
-                        string directory = Directory.Exists(sifter.Settings.ConveyorSource) ? sifter.Settings.ConveyorSource : Resources.TargetRootDirectory;
+                        string directory = Directory.Exists(settingsManager.Settings.ConveyorSource) ? settingsManager.Settings.ConveyorSource : Resources.TargetRootDirectory;
                         conveyorBeltUI.ConveyorBeltSource = new DirectoryInfo(directory);
                     }
 
-                    if (sifter.Settings.ActivePipes != null) {
+                    if (settingsManager.Settings.ActivePipes != null) {
                         // At load the container is still empty, so appending gives exactly the
                         // saved pipes.
-                        BlueprintRenderer = sifter.Settings.ActivePipes;
+                        BlueprintRenderer = settingsManager.Settings.ActivePipes;
                     }
 
-                    ShowPipeMaintenanceOnCreateToggle = sifter.Settings.ShowPipeMaintenanceOnCreate;
-                    Location = sifter.Settings.MainWindowLocation;
+                    ShowPipeMaintenanceOnCreateToggle = settingsManager.Settings.ShowPipeMaintenanceOnCreate;
+                    Location = settingsManager.Settings.MainWindowLocation;
                 }
             } else {
                 conveyorBeltUI.ConveyorBeltSource = new DirectoryInfo(Resources.TargetRootDirectory);
@@ -186,11 +186,11 @@ namespace PneumaticTubes.Forms {
             // The nested initializer assigns into the Settings object the SettingsManager already
             // holds; it does not create one, so a null Settings there would throw a
             // NullReferenceException.
-            SettingsManager sifter = new SettingsManager {
+            SettingsManager settingsManager = new SettingsManager {
                 Filename = settingsFile,
                 Settings = { ActivePipes = BlueprintRenderer, ShowPipeMaintenanceOnCreate = ShowPipeMaintenanceOnCreateToggle, MainWindowLocation = Location, ConveyorSource = conveyorBeltUI.ConveyorBeltSource.FullName, ConveyorBeltDisplayed = conveyorBeltUI.Visible }
             };
-            sifter.SaveSettings();
+            settingsManager.SaveSettings();
         }
 
         /// <summary>
